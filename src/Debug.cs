@@ -117,7 +117,7 @@ public static class Debug
     {
     }
 
-    public static void Assert(bool v1, string v2)
+    public static void Assert(bool condition, string message)
     {
     }
 }
