@@ -36,10 +36,10 @@ public static class Debug
     }
 
     [Conditional("ENABLE_G_LOG")]
-    public static void LogFormat(string message, params object[] _args)
+    public static void LogFormat(string format, params object[] args)
     {
         if (!printLog) return;
-        UnityEngine.Debug.LogFormat(message, _args);
+        UnityEngine.Debug.LogFormat(format, args);
     }
 
 
